@@ -1,0 +1,4 @@
+namespace AMDLodAdjuster.My {
+    internal partial class MyApplication {
+    }
+}
