@@ -27,13 +27,12 @@ namespace AMDLodAdjuster.Tests
             Registry.LocalMachine.DeleteSubKeyTree(Video);
         }
 
-        mainForm Load(string lodAdj)
+        void Load(string lodAdj)
         {
             using (var key = Registry.LocalMachine.CreateSubKey(Umd))
                 if (lodAdj != null) key.SetValue("LodAdj", lodAdj);
             form = My.MyProject.Forms.mainForm;
             form.Show();
-            return form;
         }
 
         static object Stored()
