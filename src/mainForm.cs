@@ -17,6 +17,7 @@ namespace AMDLodAdjuster
             string subKey = mainKey;
             var Parent = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey(subKey);
             var DirSubkeys = Parent.GetSubKeyNames();
+            Parent.Close();
             var col = new Collection();
             int i;
             int loopTo = DirSubkeys.Length - 1;
@@ -53,16 +54,18 @@ namespace AMDLodAdjuster
                             // keySet writes.
                             My.MyProject.Computer.Registry.SetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "0");
                             LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "Nothing"));
-                            tbInput.Text = tbInput.Text + LodValue;
+                            tbInput.Text = LodValue;
                             // ToInteger throws on non-numeric text, and the TrackBar throws on
                             // values outside -5 to 5.
                             tbRange.Value = Conversions.ToInteger(tbInput.Text);
                         }
                         else
                         {
-                            tbInput.Text = tbInput.Text + LodValue;
+                            tbInput.Text = LodValue;
                             tbRange.Value = Conversions.ToInteger(tbInput.Text);
                         }
+
+                        subKeyx.Close();
                     }
                 }
             }
@@ -79,7 +82,7 @@ namespace AMDLodAdjuster
         {
             object functionReturnValue = default;
             string LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(globalKey, "LodAdj", "Nothing"));
-            tbInput.Text = tbInput.Text + LodValue;
+            tbInput.Text = LodValue;
             return functionReturnValue;
         }
 

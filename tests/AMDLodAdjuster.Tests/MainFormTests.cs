@@ -61,6 +61,16 @@ namespace AMDLodAdjuster.Tests
         }
 
         [Fact]
+        public void LoadWithTwoAdaptersThatHaveUmdShowsOneValue()
+        {
+            using (var key = Registry.LocalMachine.CreateSubKey(Video + @"\{3}\0000\UMD"))
+                key.SetValue("LodAdj", "2");
+            Load("2");
+            Assert.Equal("2", form.tbInput.Text);
+            Assert.Equal(2, form.tbRange.Value);
+        }
+
+        [Fact]
         public void LoadCreatesAMissingValueAsTheStringZero()
         {
             Load(null);
@@ -87,11 +97,11 @@ namespace AMDLodAdjuster.Tests
         }
 
         [Fact]
-        public void KeyOutputAppendsTheStoredValue()
+        public void KeyOutputShowsTheStoredValue()
         {
             Load("2");
             form.keyOutput();
-            Assert.Equal("22", form.tbInput.Text);
+            Assert.Equal("2", form.tbInput.Text);
         }
 
         [Fact]
