@@ -100,6 +100,7 @@ namespace AMDLodAdjuster.Tests
         public void KeyOutputShowsTheStoredValue()
         {
             Load("2");
+            Slide(-4);
             form.keyOutput();
             Assert.Equal("2", form.tbInput.Text);
         }
