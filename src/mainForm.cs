@@ -19,9 +19,7 @@ namespace AMDLodAdjuster
             var DirSubkeys = Parent.GetSubKeyNames();
             Parent.Close();
             var col = new Collection();
-            int i;
-            int loopTo = DirSubkeys.Length - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (int i = 0; i < DirSubkeys.Length; i++)
             {
                 // Only the first instance (0000) under each adapter subkey is probed, at its UMD
                 // subkey.
@@ -29,50 +27,38 @@ namespace AMDLodAdjuster
                 col.Add(subKey);
             }
 
-            var withBlock = col;
-            System.Collections.IEnumerator NewEnum = default;
-            try
+            foreach (object Fkey in col)
             {
-                NewEnum = withBlock.GetEnumerator();
-                while (NewEnum.MoveNext())
+                // The key is opened writable, and it is null where the UMD path does not
+                // exist, so those adapters are skipped.
+                var subKeyx = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey(Conversions.ToString(Fkey), true);
+                if (subKeyx is object)
                 {
-                    object Fkey = NewEnum.Current;
-                    // The key is opened writable, and it is null where the UMD path does not
-                    // exist, so those adapters are skipped.
-                    var subKeyx = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey(Conversions.ToString(Fkey), true);
-                    if (subKeyx is object)
+                    // The "Nothing" default marks a missing LodAdj value, so a stored string
+                    // "Nothing" is treated as missing too.
+                    string LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "Nothing"));
+                    // When several adapters match, globalKey keeps the last one, and that is
+                    // where keySet writes.
+                    globalKey = Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey));
+                    if (Operators.CompareString(LodValue, "Nothing", false) == 0)
                     {
-                        // The "Nothing" default marks a missing LodAdj value, so a stored string
-                        // "Nothing" is treated as missing too.
-                        string LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "Nothing"));
-                        // When several adapters match, globalKey keeps the last one, and that is
-                        // where keySet writes.
-                        globalKey = Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey));
-                        if (Operators.CompareString(LodValue, "Nothing", false) == 0)
-                        {
-                            // A missing value is created as the string "0", in the same form that
-                            // keySet writes.
-                            My.MyProject.Computer.Registry.SetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "0");
-                            LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "Nothing"));
-                            tbInput.Text = LodValue;
-                            // ToInteger throws on non-numeric text, and the TrackBar throws on
-                            // values outside -5 to 5.
-                            tbRange.Value = Conversions.ToInteger(tbInput.Text);
-                        }
-                        else
-                        {
-                            tbInput.Text = LodValue;
-                            tbRange.Value = Conversions.ToInteger(tbInput.Text);
-                        }
-
-                        subKeyx.Close();
+                        // A missing value is created as the string "0", in the same form that
+                        // keySet writes.
+                        My.MyProject.Computer.Registry.SetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "0");
+                        LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "Nothing"));
+                        tbInput.Text = LodValue;
+                        // ToInteger throws on non-numeric text, and the TrackBar throws on
+                        // values outside -5 to 5.
+                        tbRange.Value = Conversions.ToInteger(tbInput.Text);
                     }
+                    else
+                    {
+                        tbInput.Text = LodValue;
+                        tbRange.Value = Conversions.ToInteger(tbInput.Text);
+                    }
+
+                    subKeyx.Close();
                 }
-            }
-            finally
-            {
-                if (NewEnum is IDisposable)
-                    (NewEnum as IDisposable).Dispose();
             }
 
             return functionReturnValue;
