@@ -12,7 +12,6 @@ namespace AMDLodAdjuster
         /// </summary>
         public object findKey()
         {
-            object functionReturnValue = default;
             string mainKey = @"SYSTEM\CurrentControlSet\Control\Video";
             string subKey = mainKey;
             var Parent = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey(subKey);
@@ -61,23 +60,21 @@ namespace AMDLodAdjuster
                 }
             }
 
-            return functionReturnValue;
+            return null;
         }
 
         public object keyOutput()
         {
-            object functionReturnValue = default;
             string LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(globalKey, "LodAdj", "Nothing"));
             tbInput.Text = LodValue;
-            return functionReturnValue;
+            return null;
         }
 
         public object keySet()
         {
-            object functionReturnValue = default;
             // Writes the textbox text as a string value, for example "-2", and not as a number.
             My.MyProject.Computer.Registry.SetValue(globalKey, "LodAdj", tbInput.Text);
-            return functionReturnValue;
+            return null;
         }
 
         private void mainForm_Load(object sender, EventArgs e)
