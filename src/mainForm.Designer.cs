@@ -155,7 +155,7 @@ namespace AMDLodAdjuster {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var eventHandler = new global::System.EventHandler(this.Button3_Click);
+                var eventHandler = new global::System.EventHandler(this.btnChange_Click);
                 if (_btnChange != null)
                 {
                     _btnChange.Click -= eventHandler;

@@ -92,7 +92,7 @@ namespace AMDLodAdjuster
             keyOutput();
         }
 
-        private void Button3_Click(object sender, EventArgs e)
+        private void btnChange_Click(object sender, EventArgs e)
         {
             keySet();
         }
