@@ -26,25 +26,25 @@ namespace AMDLodAdjuster
                 col.Add(subKey);
             }
 
-            foreach (object Fkey in col)
+            foreach (string Fkey in col)
             {
                 // The key is opened writable, and it is null where the UMD path does not
                 // exist, so those adapters are skipped.
-                var subKeyx = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey(Conversions.ToString(Fkey), true);
+                var subKeyx = My.MyProject.Computer.Registry.LocalMachine.OpenSubKey(Fkey, true);
                 if (subKeyx is object)
                 {
                     // The "Nothing" default marks a missing LodAdj value, so a stored string
                     // "Nothing" is treated as missing too.
-                    string LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "Nothing"));
+                    string LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(@"HKEY_LOCAL_MACHINE\" + Fkey, "LodAdj", "Nothing"));
                     // When several adapters match, globalKey keeps the last one, and that is
                     // where keySet writes.
-                    globalKey = Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey));
+                    globalKey = @"HKEY_LOCAL_MACHINE\" + Fkey;
                     if (Operators.CompareString(LodValue, "Nothing", false) == 0)
                     {
                         // A missing value is created as the string "0", in the same form that
                         // keySet writes.
-                        My.MyProject.Computer.Registry.SetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "0");
-                        LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(Conversions.ToString(Operators.ConcatenateObject(@"HKEY_LOCAL_MACHINE\", Fkey)), "LodAdj", "Nothing"));
+                        My.MyProject.Computer.Registry.SetValue(@"HKEY_LOCAL_MACHINE\" + Fkey, "LodAdj", "0");
+                        LodValue = Conversions.ToString(My.MyProject.Computer.Registry.GetValue(@"HKEY_LOCAL_MACHINE\" + Fkey, "LodAdj", "Nothing"));
                         tbInput.Text = LodValue;
                         // ToInteger throws on non-numeric text, and the TrackBar throws on
                         // values outside -5 to 5.
